@@ -1,8 +1,6 @@
 using System;
-using System.Diagnostics;
 using System.Collections.Generic;
 using UnityEngine;
-using Debug = System.Diagnostics.Debug;
 
 namespace PELTARO
 {
