@@ -4,7 +4,7 @@ using UnityEngine;
 
 namespace PELTARO
 {
-    public class Configure : PELTARO.SingletonClass<Configure>
+    public class Configure : SingletonClass<Configure>
     {
         private static string _serverAddress = null;
         public string ServerAddress
